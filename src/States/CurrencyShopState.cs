@@ -1,0 +1,10 @@
+using System;
+
+namespace States
+{
+	public class CurrencyShopState : State
+	{
+	}
+
+	public record CurrencyShopParameter(bool ForReward, Action OnClose);
+}

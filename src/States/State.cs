@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace States
+{
+	public class State : MonoBehaviour
+	{
+		public object parameter;
+	}
+}
